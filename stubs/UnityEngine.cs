@@ -9,15 +9,15 @@ public struct Vector3 {
 	public override string ToString () => FormattableString.Invariant ($"({x:0.###}, {y:0.###}, {z:0.###})");
 }
 public class Transform { public Vector3 position, localScale = new Vector3 (1, 1, 1); }
-public class Camera { public static Camera main = new Camera (); public float orthographicSize = 5, aspect = 1; }
+public class Camera { public static Camera main = new (); public float orthographicSize = 5, aspect = 1; }
 public class MonoBehaviour {
-	public Transform transform = new Transform ();
+	public Transform transform = new ();
 	// Calls a script's message method by name, private ones too, as the engine does.
 	public void SendMessage (string name) => GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (this, null);
 }
 public class GameObject {
 	static Dictionary<string, GameObject> named = new ();
-	public Transform transform = new Transform ();
+	public Transform transform = new ();
 	public GameObject (string name) { named[name] = this; }
 	public static GameObject Find (string name) => named.GetValueOrDefault (name);
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 // One class: its tests share the console and camera one at a time.
 public class MenuTests {
-	StringWriter output = new StringWriter ();
+	StringWriter output = new ();
 
 	public MenuTests () {
 		Console.SetOut (output);
