@@ -8,7 +8,7 @@ public class Play : MonoBehaviour {
 		
 		// Full visible height in world units; times aspect gives the full width, so the button
 		// scales with screen width.
-		float pos = (2.0f * cam.orthographicSize);
+		float pos = 2.0f * cam.orthographicSize;
 		
 		float pos1 = pos * cam.aspect;
 		
@@ -20,7 +20,7 @@ public class Play : MonoBehaviour {
 	public void OnMouseUp () {
 		Camera cam = Camera.main;
 		
-		float pos = (2.0f * cam.orthographicSize);
+		float pos = 2.0f * cam.orthographicSize;
 		
 		float pos1 = pos * cam.aspect;
 		
@@ -33,7 +33,7 @@ public class Play : MonoBehaviour {
 	 public void OnMouseDown() {
 		Camera cam = Camera.main;
 		
-		float pos = (2.0f * cam.orthographicSize);
+		float pos = 2.0f * cam.orthographicSize;
 		
 		float pos1 = pos * cam.aspect;
 		

@@ -6,7 +6,7 @@ public class Rate : MonoBehaviour {
 
 		Camera cam = Camera.main;
 		
-		float pos = (2.0f * cam.orthographicSize);
+		float pos = 2.0f * cam.orthographicSize;
 		
 		float pos1 = pos * cam.aspect;
 		
@@ -17,7 +17,7 @@ public class Rate : MonoBehaviour {
 	public void OnMouseUp () {
 		Camera cam = Camera.main;
 		
-		float pos = (2.0f * cam.orthographicSize);
+		float pos = 2.0f * cam.orthographicSize;
 		
 		float pos1 = pos * cam.aspect;
 		
@@ -31,7 +31,7 @@ public class Rate : MonoBehaviour {
 		
 		Camera cam = Camera.main;
 		
-		float pos = (2.0f * cam.orthographicSize);
+		float pos = 2.0f * cam.orthographicSize;
 		
 		float pos1 = pos * cam.aspect;
 		
