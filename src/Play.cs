@@ -8,24 +8,24 @@ public class Play : MonoBehaviour {
 		
 		// Full visible height in world units; times aspect gives the full width, so the button
 		// scales with screen width.
-		float pos = 2.0f * cam.orthographicSize;
+		float height = 2.0f * cam.orthographicSize;
 		
-		float pos1 = pos * cam.aspect;
+		float width = height * cam.aspect;
 		
 		// Sits 15% of view height below centre; z of -0.5 puts it in front of objects at z 0.
-		transform.position = new Vector3(0, -pos * 0.15f, -0.5f);
-		transform.localScale = new Vector3 (pos1 * 0.08f, pos1 * 0.08f, pos1 * 0.08f);
+		transform.position = new Vector3(0, -height * 0.15f, -0.5f);
+		transform.localScale = new Vector3 (width * 0.08f, width * 0.08f, width * 0.08f);
 	}
 	
 	public void OnMouseUp () {
 		Camera cam = Camera.main;
 		
-		float pos = 2.0f * cam.orthographicSize;
+		float height = 2.0f * cam.orthographicSize;
 		
-		float pos1 = pos * cam.aspect;
+		float width = height * cam.aspect;
 		
 		// Restore the resting 8% size before loading, undoing the 10% press size.
-		transform.localScale = new Vector3 (pos1 * 0.08f, pos1 * 0.08f, pos1 * 0.08f);
+		transform.localScale = new Vector3 (width * 0.08f, width * 0.08f, width * 0.08f);
 		Application.LoadLevel ("play");
 
 	}
@@ -33,11 +33,11 @@ public class Play : MonoBehaviour {
 	 public void OnMouseDown() {
 		Camera cam = Camera.main;
 		
-		float pos = 2.0f * cam.orthographicSize;
+		float height = 2.0f * cam.orthographicSize;
 		
-		float pos1 = pos * cam.aspect;
+		float width = height * cam.aspect;
 		
-		transform.localScale = new Vector3 (pos1 * 0.1f, pos1 * 0.1f, pos1 * 0.1f);
+		transform.localScale = new Vector3 (width * 0.1f, width * 0.1f, width * 0.1f);
 		
 	}
 }

@@ -6,23 +6,23 @@ public class Rate : MonoBehaviour {
 
 		Camera cam = Camera.main;
 		
-		float pos = 2.0f * cam.orthographicSize;
+		float height = 2.0f * cam.orthographicSize;
 		
-		float pos1 = pos * cam.aspect;
+		float width = height * cam.aspect;
 		
 		// Resting size is 5% of view width; OnMouseDown raises it to 5.5% while pressed.
-		transform.localScale = new Vector3 (pos1 * 0.05f, pos1 * 0.05f, pos1 * 0.05f);
+		transform.localScale = new Vector3 (width * 0.05f, width * 0.05f, width * 0.05f);
 	}
 	
 	public void OnMouseUp () {
 		Camera cam = Camera.main;
 		
-		float pos = 2.0f * cam.orthographicSize;
+		float height = 2.0f * cam.orthographicSize;
 		
-		float pos1 = pos * cam.aspect;
+		float width = height * cam.aspect;
 		
 		// Return to resting size before opening the store page.
-		transform.localScale = new Vector3 (pos1 * 0.05f, pos1 * 0.05f, pos1 * 0.05f);
+		transform.localScale = new Vector3 (width * 0.05f, width * 0.05f, width * 0.05f);
 		
 		Application.OpenURL ("https://play.google.com/store/apps/details?id=com.example.game");
 	}
@@ -31,11 +31,11 @@ public class Rate : MonoBehaviour {
 		
 		Camera cam = Camera.main;
 		
-		float pos = 2.0f * cam.orthographicSize;
+		float height = 2.0f * cam.orthographicSize;
 		
-		float pos1 = pos * cam.aspect;
+		float width = height * cam.aspect;
 		
-		transform.localScale = new Vector3 (pos1 * 0.055f, pos1 * 0.055f, pos1 * 0.055f);
+		transform.localScale = new Vector3 (width * 0.055f, width * 0.055f, width * 0.055f);
 		
 	}
 }
